@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class daziji : MonoBehaviour
+{ private string str;
+    public Text tex;
+    public float times;
+    public int index;
+    public float dazijiange = 0.2f;
+    public float startyanchi;
+
+    void Start()
+    {
+        tex = GetComponent<Text>();//根据自身组件类型获取自身的组件
+        str = tex.text;
+        tex.text = "";
+        times = 0f;
+        // Subtracting the start delay makes the timer begin negative, so the first letter waits
+        // startyanchi plus 0.1 seconds.
+        times -= startyanchi;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        times+= Time.deltaTime;
+        // A letter is added every 0.1 seconds; dazijiange is not read here. Index runs up to the
+        // full length, then stops.
+        if (index <= str.Length&&times>0.1f)
+        {
+            tex.text = str.Substring(0, index);
+            times = 0f;
+            index ++;
+        }
+    }
+}
