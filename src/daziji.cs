@@ -15,7 +15,7 @@ public class daziji : MonoBehaviour
         tex.text = "";
         times = 0f;
         // Subtracting the start delay makes the timer begin negative, so the first letter waits
-        // startyanchi plus 0.1 seconds.
+        // startyanchi plus dazijiange seconds.
         times -= startyanchi;
     }
 
@@ -23,9 +23,9 @@ public class daziji : MonoBehaviour
     void Update()
     {
         times+= Time.deltaTime;
-        // A letter is added every 0.1 seconds; dazijiange is not read here. Index runs up to the
+        // A letter is added every dazijiange seconds. Index runs up to the
         // full length, then stops.
-        if (index <= str.Length&&times>0.1f)
+        if (index <= str.Length&&times>dazijiange)
         {
             tex.text = str.Substring(0, index);
             times = 0f;
